@@ -2,6 +2,9 @@ using System;
 using UnityEngine;
 
 public partial class Chase: MonoBehaviour{
+  private bool chase;
+  private GameObject planet, cam;
+  private float a;
 
 public void Chase_Planet(GameObject p){
   chase = true;

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class Rotation : MonoBehaviour{
+  public float rotationSpeed, movementSpeed;
+  public GameObject center;
   /// <summary>
   /// Rotation uses degrees per second; RotateAround also turns the planet, adding to its spin.
   /// </summary>
