@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public partial class Chase: MonoBehaviour{
+public class Chase: MonoBehaviour{
   private bool chase;
   private GameObject planet, cam;
   private float a;

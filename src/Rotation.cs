@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Rotation : MonoBehaviour{
+public class Rotation : MonoBehaviour{
   public float rotationSpeed, movementSpeed;
   public GameObject center;
   /// <summary>
