@@ -4,13 +4,13 @@ using UnityEngine;
 public class Chase: MonoBehaviour{
   private bool chase;
   private GameObject planet, cam;
-  private float a;
+  private float angle;
 
 public void Chase_Planet(GameObject p){
   chase = true;
   planet = p;
   cam = GameObject.Find("Camera");
-  a = 0;
+  angle = 0;
 }
 
   public void Camera_Reset(GameObject sun){
@@ -18,7 +18,7 @@ public void Chase_Planet(GameObject p){
     cam = GameObject.Find("Camera");
     cam.transform.position = new Vector3(0,190,0);
     cam.transform.LookAt(sun.transform);
-    a=0;
+    angle=0;
   }
 
   /// <summary>
@@ -26,10 +26,10 @@ public void Chase_Planet(GameObject p){
   /// </summary>
   public void Update(){
       if(Input.GetKey (KeyCode.D)){
-            a+= Time.deltaTime;
+            angle+= Time.deltaTime;
         }
         if(Input.GetKey (KeyCode.A)){
-            a-= Time.deltaTime;
+            angle-= Time.deltaTime;
         }
   }
 
@@ -39,10 +39,10 @@ public void Chase_Planet(GameObject p){
   /// </summary>
   private void LateUpdate(){
     if(chase){
-      // Camera circles the planet at radius 15 and height 10; a is an angle in radians, e.g. a=0
+      // Camera circles the planet at radius 15 and height 10; angle is in radians, e.g. angle=0
       // puts it 15 units along +x.
-      float x = Convert.ToSingle(planet.transform.position.x + 15*System.Math.Cos(a));
-      float z = Convert.ToSingle(planet.transform.position.z + 15*System.Math.Sin(a));
+      float x = Convert.ToSingle(planet.transform.position.x + 15*System.Math.Cos(angle));
+      float z = Convert.ToSingle(planet.transform.position.z + 15*System.Math.Sin(angle));
       cam.transform.position = new Vector3(x,10,z);
       cam.transform.LookAt(planet.transform);
     }
